@@ -14,11 +14,11 @@ namespace CR_deCODEr
 
         private void modelSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only updates the label. The code shown is not recomputed until a checkbox next
-            // changes.
+            // Updates the label, then recomputes the code shown by the new model's layout.
             if (modelSelect.Text != "")
             {
                 modelSelectLabel.Text = "Model Selected: " + modelSelect.Text;
+                handleDiodeCheckUncheck();
             }
             else
             {
@@ -59,6 +59,7 @@ namespace CR_deCODEr
                     }
                     // Throws if a checkbox whose name has no digits is ever added to diodePanel.
                     int diodeNumber = Int32.Parse(numberStr);
+                    Image oldImage = (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage;
 
                     if ((C as CheckBox).Checked)
                     {
@@ -219,6 +220,7 @@ namespace CR_deCODEr
                     {
                         (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(missingURL);
                     }
+                    oldImage.Dispose(); // frees the replaced picture and its hold on the file
                 }
             }
 

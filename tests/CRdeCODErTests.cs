@@ -36,6 +36,19 @@ namespace CR_deCODEr.Tests
             }
         }
 
+        [Fact]
+        public void PickingAnotherModelRecomputesTheCode()
+        {
+            using (var form = new CRdeCODEr())
+            {
+                Find<ComboBox>(form, "modelSelect").SelectedItem = "CR-603";
+                Find<CheckBox>(form, "D1Fitted").Checked = true;
+                Find<CheckBox>(form, "D5Fitted").Checked = true;
+                Find<ComboBox>(form, "modelSelect").SelectedItem = "CR-702";
+                Assert.Equal("6116", Find<Label>(form, "codeLabel").Text);
+            }
+        }
+
         // Each layout in turn; CR-702's 1666 also shows the display rule (raw 7 as 1, raw 0 as 6).
         [Theory]
         [InlineData("CR-603", new[] { 1, 5 }, "6663")]
