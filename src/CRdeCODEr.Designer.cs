@@ -75,7 +75,7 @@ namespace CR_deCODEr
             this.D1Fitted = new System.Windows.Forms.CheckBox();
             this.D12Label = new System.Windows.Forms.Label();
             this.codeLabel = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.codeTitleLabel = new System.Windows.Forms.Label();
             this.modelSelectLabel = new System.Windows.Forms.Label();
             this.diodePanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.D12Pic)).BeginInit();
@@ -580,16 +580,16 @@ namespace CR_deCODEr
             this.codeLabel.Text = "6666";
             this.codeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // label1
+            // codeTitleLabel
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(146, 13);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(120, 37);
-            this.label1.TabIndex = 3;
-            this.label1.Text = "Code:";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.codeTitleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.codeTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.codeTitleLabel.Location = new System.Drawing.Point(146, 13);
+            this.codeTitleLabel.Name = "codeTitleLabel";
+            this.codeTitleLabel.Size = new System.Drawing.Size(120, 37);
+            this.codeTitleLabel.TabIndex = 3;
+            this.codeTitleLabel.Text = "Code:";
+            this.codeTitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // modelSelectLabel
             // 
@@ -606,7 +606,7 @@ namespace CR_deCODEr
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(410, 261);
             this.Controls.Add(this.modelSelectLabel);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.codeTitleLabel);
             this.Controls.Add(this.codeLabel);
             this.Controls.Add(this.diodePanel);
             this.Controls.Add(this.modelSelect);
@@ -680,7 +680,7 @@ namespace CR_deCODEr
         /// Its design-time text "6666" equals the computed code when no diode is fitted.
         /// </summary>
         private Label codeLabel;
-        private Label label1;
+        private Label codeTitleLabel;
         private Label modelSelectLabel;
     }
 }
