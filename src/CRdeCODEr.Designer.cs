@@ -7,8 +7,8 @@ namespace CR_deCODEr
         /// Relative paths resolve against the process working directory, not the executable folder.
         /// Each file must be present there when a checkbox changes.
         /// </summary>
-        private string missingURL = "./diodeMissing.bmp";
-        private string fittedURL = "./diodeFitted.bmp";
+        private string missingImagePath = "./diodeMissing.bmp";
+        private string fittedImagePath = "./diodeFitted.bmp";
         /// <summary>
         /// Required designer variable.
         /// </summary>

@@ -214,11 +214,11 @@ namespace CR_deCODEr
                                     break;
                             }
                         }
-                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(fittedURL);
+                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(fittedImagePath);
                     }
                     else // checkbox is unchecked
                     {
-                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(missingURL);
+                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(missingImagePath);
                     }
                     oldImage.Dispose(); // frees the replaced picture and its hold on the file
                 }
