@@ -45,7 +45,7 @@ namespace CR_deCODEr
             // passed over by the type test below.
             foreach (Control C in diodePanel.Controls) // find all diode fitted checkboxes...
             {
-                if (C as CheckBox != null)
+                if (C is CheckBox)
                 {
                     // Keeps only the digits of the control name, so "D12Fitted" gives "12". The
                     // number then selects both the weight and the matching "D12Pic" picture.
@@ -59,7 +59,7 @@ namespace CR_deCODEr
                     }
                     // Throws if a checkbox whose name has no digits is ever added to diodePanel.
                     int diodeNumber = Int32.Parse(numberStr);
-                    Image oldImage = (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage;
+                    Image oldImage = diodePanel.Controls["D" + diodeNumber + "Pic"].BackgroundImage;
 
                     if ((C as CheckBox).Checked)
                     {
@@ -214,11 +214,11 @@ namespace CR_deCODEr
                                     break;
                             }
                         }
-                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(fittedImagePath);
+                        diodePanel.Controls["D" + diodeNumber + "Pic"].BackgroundImage = new Bitmap(fittedImagePath);
                     }
                     else // checkbox is unchecked
                     {
-                        (diodePanel.Controls["D" + diodeNumber.ToString() + "Pic"] as PictureBox).BackgroundImage = new Bitmap(missingImagePath);
+                        diodePanel.Controls["D" + diodeNumber + "Pic"].BackgroundImage = new Bitmap(missingImagePath);
                     }
                     oldImage.Dispose(); // frees the replaced picture and its hold on the file
                 }
