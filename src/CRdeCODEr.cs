@@ -233,10 +233,10 @@ namespace CR_deCODEr
                 // as it stands. With nothing fitted the code is 6666.
                 switch (colorStrip[i])
                 {
-                    case (0):
+                    case 0:
                         colorStrip[i] = 6;
                         break;
-                    case (7):
+                    case 7:
                         colorStrip[i] = 1;
                         break;
                     default:
